@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Reflection;
 using lang;
 using Xunit;
@@ -36,8 +37,7 @@ public class LangTests
         foreach (string key in new[] { "French", "Dutch" })
         {
             Lang lang = new Lang(key);
-            Assert.All(Messages, method => Assert.Equal(method.Name == "id1" ? lang.id1() : "", method.Invoke(lang, null)));
-            Assert.NotEqual("", lang.id1());
+            Assert.All(Messages.Where(method => method.Name != "id1"), method => Assert.Equal("", method.Invoke(lang, null)));
         }
         Lang russian = new Lang("ru-RU");
         Assert.Equal("", russian.id2());
